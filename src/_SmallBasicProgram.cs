@@ -21,17 +21,17 @@ internal sealed class _SmallBasicProgram {
             sound_choice = Microsoft.SmallBasic.Library.TextWindow.Read();
             // Primitive equality decides a match; any other input, including empty, falls through
             // to the retry message and the loop prompts again.
-            if ((bool)(sound_choice == ((Microsoft.SmallBasic.Library.Primitive)@"Bell"))) {
+            if (sound_choice == "Bell") {
                 Microsoft.SmallBasic.Library.Sound.PlayBellRing();
                 break;
             }
             else {
-                if ((bool)(sound_choice == ((Microsoft.SmallBasic.Library.Primitive)@"Chime"))) {
+                if (sound_choice == "Chime") {
                     Microsoft.SmallBasic.Library.Sound.PlayChime();
                     break;
                 }
                 else {
-                    if ((bool)(sound_choice == ((Microsoft.SmallBasic.Library.Primitive)@"Click"))) {
+                    if (sound_choice == "Click") {
                         Microsoft.SmallBasic.Library.Sound.PlayClick();
                         break;
                     }
